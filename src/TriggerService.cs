@@ -21,8 +21,7 @@ namespace ELLEDEX.Monitor.Localization.Trigger {
         public static String GetTriggerName(String notificationTypeString) {
             // The parsed value goes straight to the typed overload, which returns an empty string
             // for null.
-            var notificationType = ELLEDEX.Monitor.Types.NotificationType.Parse(notificationTypeString);
-            return GetTriggerName(notificationType);
+            return GetTriggerName(NotificationType.Parse(notificationTypeString));
         }
         
         /// <summary>
@@ -273,8 +272,7 @@ namespace ELLEDEX.Monitor.Localization.Trigger {
         /// overload, which handles a null result.
         /// </summary>
         public static String GetTriggerDescription(String notificationTypeString) {
-            var notificationType = ELLEDEX.Monitor.Types.NotificationType.Parse(notificationTypeString);
-            return GetTriggerDescription(notificationType);
+            return GetTriggerDescription(NotificationType.Parse(notificationTypeString));
         }
         
         /// <summary>
